@@ -17,13 +17,14 @@ namespace ShotNes
 		public static extern bool SendMessage(int hhwnd, uint msg, IntPtr wparam, IntPtr lparam);
 		#endregion
 		#region Private
-		const int WM_COPYDATA = 0x004A;
+		internal const int WM_COPYDATA = 0x004A;
 		const int HWND_BROADCAST = 0xffff;
-		const string Guid = "9F2A6412-6339-43bf-94d6-D73520a74227";
+		internal const string Guid = "9F2A6412-6339-43bf-94d6-D73520a74227";
 		static IntPtr prevPtr = IntPtr.Zero;
 		static Mutex mutex = new Mutex(true, Guid);
+		internal const string UniqueMessageString = "interprocess_communication_shotnes";
 
-		class Win32
+		internal class Win32
 		{
 			//MARSHALLING
 			[StructLayout(LayoutKind.Sequential)]
@@ -52,7 +53,7 @@ namespace ShotNes
 		#endregion
 		#region Methods
 		[DllImport("user32.dll", CharSet = CharSet.Auto, SetLastError = true)]
-		static extern uint RegisterWindowMessage(string lpString);
+		internal static extern uint RegisterWindowMessage(string lpString);
 		[STAThread]
 		static void Main(string[] args)
 		{
@@ -77,7 +78,6 @@ namespace ShotNes
 					}
 					else
 					{
-                        string UniqueMessageString = "interprocess_communication_shotnes";
 						// The same string yields the same message id in every process, so the
 						// running copy can recognise this broadcast.
 						uint WM_MyMessage = RegisterWindowMessage(UniqueMessageString);
