@@ -76,6 +76,7 @@ namespace ShotNes
 			this.text_box,
 			this.toolStripSeparator2,
 			this.send_file});
+			this.tool_strip.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
 			this.tool_strip.Location = new System.Drawing.Point(0, 0);
 			this.tool_strip.Name = "tool_strip";
 			this.tool_strip.Size = new System.Drawing.Size(784, 25);
@@ -183,6 +184,7 @@ namespace ShotNes
 			// 
 			// text_box
 			// 
+			this.text_box.AutoSize = false;
 			this.text_box.Name = "text_box";
 			this.text_box.Size = new System.Drawing.Size(100, 25);
 			// 

@@ -32,8 +32,10 @@ namespace ShotNes
 			size_box.SelectedIndex = 2;
 			opacity_box.SelectedIndex = 0;
 			picture.Image = image;
+			// The tool strip wraps, so its height is known once the width is set.
 			Size screen = Screen.PrimaryScreen.WorkingArea.Size;
-			ClientSize = new Size(Math.Min(Math.Max(image.Width, 600), screen.Width - 20), Math.Min(image.Height + tool_strip.Height, screen.Height - 40));
+			ClientSize = new Size(Math.Min(Math.Max(image.Width, 900), screen.Width - 20), ClientSize.Height);
+			ClientSize = new Size(ClientSize.Width, Math.Min(image.Height + tool_strip.Height, screen.Height - 40));
 		}
 
 		private void tool_Click(object sender, EventArgs e)

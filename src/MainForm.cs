@@ -210,6 +210,8 @@ namespace ShotNes
 
 		private void exit_Click(object sender, EventArgs e)
 		{
+			// Application.Exit leaves the hidden window open, so the tray icon is removed here.
+			notify_icon.Dispose();
 			Application.Exit();
 		}
 
