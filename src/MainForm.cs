@@ -22,7 +22,7 @@ namespace ShotNes
 		public string last_link;
 
 		private uint WM_MyMessage;
-		private bool started;
+		private bool show_settings;
 
 		public MainForm(string[] args)
 		{
@@ -40,13 +40,8 @@ namespace ShotNes
 
 		protected override void SetVisibleCore(bool value)
 		{
-			// Application.Run shows the main form once; the settings window stays hidden then.
-			if (!started)
-			{
-				started = true;
-				value = false;
-			}
-			base.SetVisibleCore(value);
+			// Application.Run shows the main form; the settings window shows only once it is chosen.
+			base.SetVisibleCore(value && show_settings);
 		}
 
 		protected override void OnHandleCreated(EventArgs e)
@@ -204,6 +199,7 @@ namespace ShotNes
 
 		private void settings_Click(object sender, EventArgs e)
 		{
+			show_settings = true;
 			Show();
 			Activate();
 		}

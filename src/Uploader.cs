@@ -105,8 +105,10 @@ namespace ShotNes
 					// The cancel flag is checked only after each 4096-byte chunk has been written.
 					if (m_MainForm.upload_cancel)
 					{
-						requestStream.Close();
+						// Closing a request stream short of its length throws, so the request is
+						// aborted first.
 						httpWebRequest2.Abort();
+						requestStream.Close();
 						return "canceled";
 					}
 				}
