@@ -105,10 +105,9 @@ namespace ShotNes
 					// The cancel flag is checked only after each 4096-byte chunk has been written.
 					if (m_MainForm.upload_cancel)
 					{
-						// Closing a request stream short of its length throws, so the request is
-						// aborted first.
+						// Closing a request stream short of its length throws; aborting the request
+						// ends the stream with it.
 						httpWebRequest2.Abort();
-						requestStream.Close();
 						return "canceled";
 					}
 				}

@@ -41,8 +41,12 @@ class Handler(BaseHTTPRequestHandler):
 
     def do_POST(self):
         length = int(self.headers.get('Content-Length', 0))
-        body = self.rfile.read(length)
+        try:
+            body = self.rfile.read(length)
+        except ConnectionError:
+            body = b''
         if len(body) < length:
+            self.close_connection = True
             return  # the upload was cancelled
         boundary = re.search(r'boundary=(\S+)', self.headers.get('Content-Type', ''))
         parts = parse_multipart(body, boundary.group(1).encode()) if boundary else {}
