@@ -94,11 +94,15 @@ namespace ShotNes
 				{
 					file_done += bytesRead;
                     if(show_info){
+                        // The window and the menu belong to the UI thread, so they are updated there.
+                        m_MainForm.Invoke((Action)delegate
+                        {
 					    // This is integer percent. For example, 2048 of 8192 bytes gives 25. An
 					    // empty file never enters the loop, so file_size is never zero here.
 					    m_MainForm.form_upload.progressBar.Value = (int)(100 * file_done / file_size);
                         m_MainForm.form_upload.upload_per.Text = ((100 * file_done) / file_size).ToString()+"%";
                         m_MainForm.m_menu.MenuItems[0].Text = m_MainForm.langs.GetString("Uploading") + m_MainForm.form_upload.upload_per.Text;
+                        });
                     }
 					requestStream.Write(buffer2, 0, bytesRead);
 					requestStream.Flush();
