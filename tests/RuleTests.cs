@@ -2,6 +2,8 @@ using System;
 using System.Collections.Specialized;
 using System.Drawing;
 using System.IO;
+using System.Net;
+using System.Text;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -21,18 +23,32 @@ namespace ShotNes.Tests
 			string path = MakeFile("fields.png", 10000);
 			using (MainForm main = new MainForm(new string[0]))
 			{
-				// Fields with multi-byte text still add up to the length that the request declares.
+				// Fields with multi-byte text arrive whole, and the body ends where its length says.
 				NameValueCollection fields = new NameValueCollection();
 				fields["caption"] = "Снимок экрана";
 				fields["tag"] = "ü";
-				string link = new Uploader(main).UploadFilesToRemoteUrl(upload_url, File.OpenRead(path), fields, "fields.png");
-				StringAssert.EndsWith("/files/fields.png", link);
+				string body = null;
+				string url = "http://127.0.0.1:" + FreePort() + "/";
+				HttpListener listener = new HttpListener();
+				listener.Prefixes.Add(url);
+				listener.Start();
+				listener.BeginGetContext(delegate(IAsyncResult result)
+				{
+					HttpListenerContext context = listener.EndGetContext(result);
+					body = new StreamReader(context.Request.InputStream, Encoding.UTF8).ReadToEnd();
+					context.Response.Close(Encoding.ASCII.GetBytes("link"), false);
+				}, null);
+				Assert.AreEqual("link", new Uploader(main).UploadFilesToRemoteUrl(url, File.OpenRead(path), fields, "fields.png"));
+				listener.Close();
+				StringAssert.Contains("name=\"caption\";\r\n\r\nСнимок экрана\r\n--", body);
+				StringAssert.Contains("name=\"tag\";\r\n\r\nü\r\n--", body);
+				StringAssert.EndsWith("--\r\n", body);
 
 				main.upload_cancel = true;
 				Assert.AreEqual("canceled", new Uploader(main).UploadFilesToRemoteUrl(upload_url, File.OpenRead(path), new NameValueCollection(), "cancel.png"));
 
 				main.upload_cancel = false;
-				Assert.AreEqual("", new Uploader(main).UploadFilesToRemoteUrl("http://127.0.0.1:1/upload", File.OpenRead(path), new NameValueCollection(), "none.png"));
+				Assert.AreEqual("", new Uploader(main).UploadFilesToRemoteUrl("http://127.0.0.1:" + FreePort() + "/upload", File.OpenRead(path), new NameValueCollection(), "none.png"));
 			}
 		}
 

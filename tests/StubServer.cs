@@ -27,10 +27,7 @@ namespace ShotNes.Tests
 		[TestFixtureSetUp]
 		public void StartServer()
 		{
-			TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-			listener.Start();
-			port = ((IPEndPoint)listener.LocalEndpoint).Port;
-			listener.Stop();
+			port = FreePort();
 			folder = Path.Combine(Path.GetTempPath(), "shotnes_tests_" + port);
 			string script = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../stubs/upload_server.py");
 			server = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" " + port + " \"" + folder + "\"") { UseShellExecute = false });
@@ -65,6 +62,15 @@ namespace ShotNes.Tests
 			saved.proxy_address = saved.proxy_port = saved.proxy_user = saved.proxy_pass = "";
 			saved.Save();
 			saved["upload_url"] = upload_url;
+		}
+
+		protected static int FreePort()
+		{
+			TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+			listener.Start();
+			int free = ((IPEndPoint)listener.LocalEndpoint).Port;
+			listener.Stop();
+			return free;
 		}
 
 		protected static void WaitFor(Func<bool> done)
