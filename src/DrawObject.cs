@@ -330,8 +330,8 @@ namespace ShotNes
 						break;
 				}
 				// This can go negative when a handle is dragged past the opposite side. For
-				// example, x1=10 with handle 4 dragged to x=4 gives width -6. Nothing here
-				// normalizes it.
+				// example, x1=10 with handle 4 dragged to x=4 gives width -6. EditorForm's
+				// Normalize fixes it when the mouse is released.
 				this.width = x2 - x1;
 				this.height = y2 - y1;
 			}
