@@ -330,8 +330,8 @@ namespace ShotNes
 						break;
 				}
 				// This can go negative when a handle is dragged past the opposite side. For
-				// example, x1=10 with handle 4 dragged to x=4 gives width -6. EditorForm's
-				// Normalize fixes it when the mouse is released.
+				// example, x1=10 with handle 4 dragged to x=4 gives width -6. PointInObject
+				// tests such a box from its smaller corner.
 				this.width = x2 - x1;
 				this.height = y2 - y1;
 			}
@@ -424,10 +424,10 @@ namespace ShotNes
 			
 		protected bool PointInObject(Point point)
 		{
-			rectangle.X = x1;
-			rectangle.Y = y1;
-			rectangle.Width = width;
-			rectangle.Height = height;
+			rectangle.X = Math.Min(x1, x1 + width);
+			rectangle.Y = Math.Min(y1, y1 + height);
+			rectangle.Width = Math.Abs(width);
+			rectangle.Height = Math.Abs(height);
 			
 			return rectangle.Contains(point);
 		}

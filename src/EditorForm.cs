@@ -167,7 +167,7 @@ namespace ShotNes
 
 		/// <summary>
 		/// A square or ellipse dragged up or to the left has its corners swapped, so that its box
-		/// has a positive width and height for hit testing and handles.
+		/// has a positive width and height for its handles and their cursors.
 		/// </summary>
 		private static void Normalize(DrawObject shape)
 		{

@@ -124,7 +124,8 @@ namespace ShotNes
 			IntPtr ptrCopyData = Marshal.StringToHGlobalAnsi(mess);
 			Win32.COPYDATASTRUCT cds;
 			cds.dwData = IntPtr.Zero;
-			cds.cbData = mess.Length;
+			// Bytes, not chars: StringToHGlobalAnsi writes the ANSI code page, which is Encoding.Default.
+			cds.cbData = Encoding.Default.GetByteCount(mess);
 			cds.lpData = ptrCopyData;
 			Win32.SendMessage(prevPtr, WM_COPYDATA, 0, ref cds);
 			// SendMessage returns only after the receiver handles WM_COPYDATA, so the buffer can

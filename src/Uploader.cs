@@ -37,7 +37,6 @@ namespace ShotNes
                 {
                     //proxy init
                     System.Net.WebProxy proxy = new WebProxy();
-                    proxy = (System.Net.WebProxy)httpWebRequest2.Proxy;
                     proxy.Address = new Uri(m_MainForm.proxy_address.Text+":"+m_MainForm.proxy_port.Text);
                     proxy.Credentials = new NetworkCredential(m_MainForm.proxy_user.Text, m_MainForm.proxy_pass.Text);
                     httpWebRequest2.Proxy = proxy;

@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Specialized;
 using System.Drawing;
 using System.IO;
 using System.Runtime.InteropServices;
+using System.Text;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -42,7 +44,7 @@ namespace ShotNes.Tests
 		[Test]
 		public void SecondStartHandsItsPathToTheRunningCopy()
 		{
-			string path = MakeFile("second.png", 5000);
+			string path = MakeFile("второй.png", 5000);
 			IntPtr handle;
 			using (MainForm main = new MainForm(new string[0]))
 			{
@@ -52,7 +54,7 @@ namespace ShotNes.Tests
 				// Laid out as Program.SendMessageToRunning lays it out.
 				Program.Win32.COPYDATASTRUCT cds;
 				cds.dwData = IntPtr.Zero;
-				cds.cbData = path.Length;
+				cds.cbData = Encoding.Default.GetByteCount(path);
 				cds.lpData = Marshal.StringToHGlobalAnsi(path + "trailing bytes past cbData");
 				IntPtr lparam = Marshal.AllocHGlobal(Marshal.SizeOf(cds));
 				Marshal.StructureToPtr(cds, lparam, false);
@@ -96,6 +98,9 @@ namespace ShotNes.Tests
 			{
 				restarted.UploadFile(path);
 				CollectionAssert.AreEqual(File.ReadAllBytes(path), Uploaded(restarted));
+				// Turned off, the proxy no longer carries an upload.
+				restarted.use_proxy.Checked = false;
+				Assert.AreEqual("", new Uploader(restarted, false).UploadFilesToRemoteUrl(Settings.Default.upload_url, File.OpenRead(path), new NameValueCollection(), "direct.png"));
 			}
 		}
 

@@ -106,6 +106,9 @@ namespace ShotNes.Tests
 			Assert.AreEqual(5, square.HitTest(new Point(50, 30)));
 			Assert.AreEqual(4, square.HitTest(new Point(50, 20)));
 			Assert.AreEqual(-1, square.HitTest(new Point(70, 70)));
+			// Handle 4 dragged past the left side leaves a box 40 wide that is still hit.
+			square.MoveHandleTo(new Point(-30, 20), 4);
+			Assert.AreEqual(0, square.HitTest(new Point(-10, 25)));
 		}
 
 		[Test]
