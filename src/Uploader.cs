@@ -31,7 +31,7 @@ namespace ShotNes
 			try
 			{
 				string boundary = "----------------------------" + DateTime.Now.Ticks.ToString("x");
-				System.Net.HttpWebRequest httpWebRequest2 = (HttpWebRequest)System.Net.WebRequest.Create(url);
+				System.Net.HttpWebRequest httpWebRequest = (HttpWebRequest)System.Net.WebRequest.Create(url);
                 
                 if (m_MainForm.use_proxy.Checked)
                 {
@@ -39,12 +39,12 @@ namespace ShotNes
                     System.Net.WebProxy proxy = new WebProxy();
                     proxy.Address = new Uri(m_MainForm.proxy_address.Text+":"+m_MainForm.proxy_port.Text);
                     proxy.Credentials = new NetworkCredential(m_MainForm.proxy_user.Text, m_MainForm.proxy_pass.Text);
-                    httpWebRequest2.Proxy = proxy;
+                    httpWebRequest.Proxy = proxy;
                 }
 				//Add the POST parameters first
-				httpWebRequest2.ContentType = "multipart/form-data; boundary=" + boundary;
-				httpWebRequest2.Method = "POST";
-				httpWebRequest2.KeepAlive = false;
+				httpWebRequest.ContentType = "multipart/form-data; boundary=" + boundary;
+				httpWebRequest.Method = "POST";
+				httpWebRequest.KeepAlive = false;
 
 				byte[] boundarybytes = System.Text.Encoding.ASCII.GetBytes("\r\n--" + boundary + "\r\n");
 				string header =
@@ -72,9 +72,9 @@ namespace ShotNes
 				// Must equal the bytes written below. The two boundary lengths cover the opening
 				// delimiter and the closing one, which is two bytes longer because of the trailing
 				// "--". For example, a 43-char boundary gives 49 + 51 bytes.
-				httpWebRequest2.ContentLength = fileStream.Length + formitembytes.Length + (boundarybytes.Length * 2) + 2 + form_length;
+				httpWebRequest.ContentLength = fileStream.Length + formitembytes.Length + (boundarybytes.Length * 2) + 2 + form_length;
 
-				Stream requestStream = httpWebRequest2.GetRequestStream();
+				Stream requestStream = httpWebRequest.GetRequestStream();
 				// Rebuilds each field exactly as the first loop did, so the written bytes match
 				// the length measured there.
 				foreach (string _key in nvc.Keys)
@@ -85,11 +85,11 @@ namespace ShotNes
 				}
 				requestStream.Write(boundarybytes, 0, boundarybytes.Length);
 				requestStream.Write(formitembytes, 0, formitembytes.Length);
-				byte[] buffer2 = new byte[4096];
+				byte[] buffer = new byte[4096];
 				int bytesRead = 0;
 				long file_size = fileStream.Length;
 				long file_done = 0;
-				while ((bytesRead = fileStream.Read(buffer2, 0, buffer2.Length)) != 0)
+				while ((bytesRead = fileStream.Read(buffer, 0, buffer.Length)) != 0)
 				{
 					file_done += bytesRead;
                     if(show_info){
@@ -103,14 +103,14 @@ namespace ShotNes
                         m_MainForm.m_menu.MenuItems[0].Text = m_MainForm.langs.GetString("Uploading") + m_MainForm.form_upload.upload_per.Text;
                         });
                     }
-					requestStream.Write(buffer2, 0, bytesRead);
+					requestStream.Write(buffer, 0, bytesRead);
 					requestStream.Flush();
 					// The cancel flag is checked only after each 4096-byte chunk has been written.
 					if (m_MainForm.upload_cancel)
 					{
 						// Closing a request stream short of its length throws; aborting the request
 						// ends the stream with it.
-						httpWebRequest2.Abort();
+						httpWebRequest.Abort();
 						return "canceled";
 					}
 				}
@@ -120,25 +120,25 @@ namespace ShotNes
 				requestStream.Close();
 				fileStream.Close();
 
-				WebResponse webResponse2 = httpWebRequest2.GetResponse();
-				Stream stream2 = webResponse2.GetResponseStream();
-				StreamReader streamReader = new StreamReader(stream2);
+				WebResponse webResponse = httpWebRequest.GetResponse();
+				Stream responseStream = webResponse.GetResponseStream();
+				StreamReader streamReader = new StreamReader(responseStream);
 				response = streamReader.ReadToEnd();
-                webResponse2.Close();
-                stream2.Dispose();
+                webResponse.Close();
+                responseStream.Dispose();
 				streamReader.Dispose();
 				fileStream.Dispose();
                 requestStream.Dispose();
                 boundary = null;
-                webResponse2 = null;
+                webResponse = null;
                 boundarybytes = null;
-                buffer2 = null;
+                buffer = null;
                 nvc = null;
                 postformitem = null;
                 postform = null;
                 formitem = null;
                 formitembytes = null;
-                httpWebRequest2 = null;
+                httpWebRequest = null;
 			}
 			catch (Exception)
 			{
