@@ -14,7 +14,7 @@ namespace ShotNes
 	{
 		#region Extern
 		[DllImport("user32.dll", CharSet = CharSet.Auto)]
-		public static extern bool SendMessage(int hhwnd, uint msg, IntPtr wparam, IntPtr lparam);
+		public static extern bool SendMessage(int hWnd, uint msg, IntPtr wparam, IntPtr lparam);
 		#endregion
 		#region Private
 		internal const int WM_COPYDATA = 0x004A;
@@ -104,7 +104,6 @@ namespace ShotNes
 		/// </summary>
 		static int WindowEnumProc(IntPtr hWnd, int lParam)
 		{
-			StringBuilder text = new StringBuilder(0xff);
 			IntPtr data = Win32.GetProp(hWnd, Guid);
 			if (data.ToInt32() != 0)
 			{
