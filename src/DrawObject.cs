@@ -277,8 +277,7 @@ namespace ShotNes
 				{
 					// Point is a struct, so the list element has to be replaced rather than
 					// changed in place.
-					Point point = new Point(pointArray[i].X + deltaX, pointArray[i].Y + deltaY);
-					pointArray[i] = point;
+					pointArray[i] = new Point(pointArray[i].X + deltaX, pointArray[i].Y + deltaY);
 				}
 				this.Invalidate();
 			}
@@ -392,15 +391,12 @@ namespace ShotNes
 			// covers the interior. With fewer than two points, no segment is added.
 			foreach(Point mpoint in pointArray)
 			{
-				int px, py;
-				px = mpoint.X;
-				py = mpoint.Y;
 				if(first)
 					first = false;
 				else
-					this.areaPath.AddLine(x1, y1, px, py);
-				x1 = px;
-				y1 = py;
+					this.areaPath.AddLine(x1, y1, mpoint.X, mpoint.Y);
+				x1 = mpoint.X;
+				y1 = mpoint.Y;
 			}
 			this.areaPath.CloseFigure();
 			areaRegion = new Region(areaPath);
